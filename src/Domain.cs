@@ -38,8 +38,11 @@ namespace Common.FENLALIX
         /// </summary>
         public static string LanguageFolderPath(string Language)
         {
-            if (!_languageFolderPath.ContainsKey(Language)) _languageFolderPath[Language] = Path.Combine(DataFolderPath(), Language);
-            return _languageFolderPath[Language];
+            lock (lockFiles)
+            {
+                if (!_languageFolderPath.ContainsKey(Language)) _languageFolderPath[Language] = Path.Combine(DataFolderPath(), Language);
+                return _languageFolderPath[Language];
+            }
         }
 
         /// <summary>
@@ -60,13 +63,17 @@ namespace Common.FENLALIX
             {
                 lock (lockLanguageNames)
                 {
-                    // The field is assigned before it is filled, so it stops being null while the
-                    // loop is still adding names.
-                    _languageNames = new List<string>();
-                    // DirectoryInfo.GetDirectories throws if the data folder does not exist. That
-                    // exception is not caught here.
-                    DirectoryInfo di = new DirectoryInfo(DataFolderPath());
-                    foreach (var directory in di.GetDirectories()) _languageNames.Add(directory.Name);
+                    if (_languageNames == null)
+                    {
+                        // The list is filled before it is assigned to the field, so no caller sees
+                        // it while the loop is still adding names.
+                        var languageNames = new List<string>();
+                        // DirectoryInfo.GetDirectories throws if the data folder does not exist. That
+                        // exception is not caught here, and the field stays null for the next call.
+                        DirectoryInfo di = new DirectoryInfo(DataFolderPath());
+                        foreach (var directory in di.GetDirectories()) languageNames.Add(directory.Name);
+                        _languageNames = languageNames;
+                    }
                 }
             }
             return _languageNames;
@@ -86,20 +93,20 @@ namespace Common.FENLALIX
         public static List<Statement> Statements(string Language)
         {
             // The folder is read only once per language. Files added later are not picked up.
-            if (!_statements.ContainsKey(Language))
+            lock (lockFiles)
             {
-                lock (lockFiles)
+                if (!_statements.ContainsKey(Language))
                 {
-                    // The list is put into the dictionary before it is filled, so the same key is
-                    // present while the loop is still adding to it.
-                    _statements[Language] = new List<Statement>();
+                    // The list is put into the dictionary only once it is filled, and not at all if
+                    // the folder can't be read, so the next call reads it again.
+                    var statements = new List<Statement>();
                     // Sorts by the full path in descending order, which within one folder is the
                     // file name. For example, "b.txt" comes before "a.txt". This order is the
                     // order the caller displays.
                     foreach (string fileName in Directory.GetFiles(LanguageFolderPath(Language)).OrderByDescending(o => o))
                         try
                         {
-                            _statements[Language].Add(new Statement(fileName));
+                            statements.Add(new Statement(fileName));
                         }
                         catch (Exception ex)
                         {
@@ -107,9 +114,10 @@ namespace Common.FENLALIX
                             // its message is written to the console.
                             Console.WriteLine(ex.Message);
                         }
+                    _statements[Language] = statements;
                 }
+                return _statements[Language];
             }
-            return _statements[Language];
         }
 
         /// <summary>

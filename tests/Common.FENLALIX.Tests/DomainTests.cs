@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Common.FENLALIX.Tests
@@ -20,6 +22,8 @@ namespace Common.FENLALIX.Tests
             File.WriteAllText(Path.Combine(root, "Data", "readme.txt"), "not a language");
             File.WriteAllText(Path.Combine(english, "2011-05-01 Peace.txt"), "<p>Peace</p>");
             File.WriteAllText(Path.Combine(english, "2012-03-08 Equality.txt"), "<p>Equality</p>");
+            string many = Directory.CreateDirectory(Path.Combine(root, "Data", "Many")).FullName;
+            for (int i = 0; i < 300; i++) File.WriteAllText(Path.Combine(many, i + ".txt"), "");
             File.CreateSymbolicLink(Path.Combine(english, "2011-09-01 Broken.txt"), Path.Combine(root, "missing.txt"));
             Environment.CurrentDirectory = root;
         }
@@ -33,10 +37,21 @@ namespace Common.FENLALIX.Tests
     [Collection("Data folder")]
     public class DomainTests
     {
+        /// <summary>
+        /// Makes the same call from 32 threads released together, and copies each result as
+        /// soon as it is returned.
+        /// </summary>
+        static T[][] AtOnce<T>(Func<System.Collections.Generic.List<T>> call)
+        {
+            var barrier = new Barrier(32);
+            var tasks = Enumerable.Range(0, 32).Select(_ => Task.Factory.StartNew(() => { barrier.SignalAndWait(); return call().ToArray(); }, TaskCreationOptions.LongRunning)).ToArray();
+            return tasks.Select(t => t.Result).ToArray();
+        }
+
         [Fact]
         public void LanguageNamesListsSubfoldersOnly()
         {
-            Assert.Equal(new[] { "Arabic", "English" }, Domain.LanguageNames().OrderBy(n => n));
+            Assert.All(AtOnce(Domain.LanguageNames), names => Assert.Equal(new[] { "Arabic", "English", "Many" }, names.OrderBy(n => n)));
             Assert.True(Directory.Exists(Domain.LanguageFolderPath("English")));
         }
 
@@ -47,6 +62,7 @@ namespace Common.FENLALIX.Tests
             Assert.Equal(new[] { "2012-03-08 Equality", "2011-05-01 Peace" }, statements.Select(s => s.DisplayName));
             Assert.Equal("<p>Equality</p>", statements[0].PlainText);
             Assert.Empty(Domain.Statements("Arabic"));
+            Assert.All(AtOnce(() => Domain.Statements("Many")), many => Assert.Equal(300, many.Length));
         }
 
         [Fact]
