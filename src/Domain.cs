@@ -126,12 +126,9 @@ namespace Common.FENLALIX
         /// </summary>
         public static string GetStatementHTML(string language, Statement statement, int FontSize)
         {
-            // The empty string is overwritten on the next line.
-            string strPage = "";
-
             // PageBottom closes the divs and the page opened by PageTop, so these four parts must
             // stay together and in this order.
-            strPage = String.Format("{0}<body class='ui-mobile-viewport'>{1}{2}{3}</body></html>", Header(language, FontSize), PageTop(statement), statement.PlainText, PageBottom());
+            string strPage = String.Format("{0}<body class='ui-mobile-viewport'>{1}{2}{3}</body></html>", Header(language, FontSize), PageTop(statement), statement.PlainText, PageBottom());
             return strPage;
         }
 
